@@ -1,0 +1,21 @@
+using Zalrolor.TimbraCFDI.Modelo;
+using System.Xml;
+using Zalrolor.TimbraCFDI33;
+
+namespace Zalrolor.TimbraCFDI.Modelo33
+{
+    /// <summary>
+    /// Exposes the complement's raw XML elements. The array is returned as held, not copied.
+    /// </summary>
+    internal class ModeloComplemento : IModeloComplemento
+    {
+        private readonly ComprobanteComplemento _complemento;
+
+        public ModeloComplemento(ComprobanteComplemento complemento)
+        {
+            _complemento = complemento;
+        }
+
+        public XmlElement[] Any => _complemento.Any;
+    }
+}

@@ -1,0 +1,21 @@
+using System.Xml;
+using Zalrolor.TimbraCFDI.Modelo;
+using Zalrolor.TimbraCFDI40;
+
+namespace Zalrolor.TimbraCFDI.Modelo40
+{
+    /// <summary>
+    /// Exposes the raw complement elements; a null complement node throws on access.
+    /// </summary>
+    internal class ModeloComplemento : IModeloComplemento
+    {
+        private readonly ComprobanteComplemento _complemento;
+
+        public ModeloComplemento(ComprobanteComplemento complemento)
+        {
+            _complemento = complemento;
+        }
+
+        public XmlElement[] Any => _complemento.Any;
+    }
+}

@@ -210,4 +210,43 @@ namespace Zalrolor.TimbraCFDI {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sat.gob.mx/esquemas/retencionpago/1/planesderetiro")]
+    public enum PlanesderetiroSistemaFinanc {
+        
+        /// <remarks/>
+        SI,
+        
+        /// <remarks/>
+        NO,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sat.gob.mx/esquemas/retencionpago/1/planesderetiro")]
+    public enum PlanesderetiroHuboRetirosAnioInmAntPer {
+        
+        /// <remarks/>
+        SI,
+        
+        /// <remarks/>
+        NO,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sat.gob.mx/esquemas/retencionpago/1/planesderetiro")]
+    public enum PlanesderetiroHuboRetirosAnioInmAnt {
+        
+        /// <remarks/>
+        SI,
+        
+        /// <remarks/>
+        NO,
+    }
 }

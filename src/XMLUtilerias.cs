@@ -51,9 +51,9 @@ namespace Zalrolor.TimbraCFDI
             {
                 string XmlString = null;
 
-                // A Utf8StringWriter is used so the XML declaration written by the serializer
-                // states UTF-8 rather than the UTF-16 of a plain StringWriter.
-                using (StringWriter StrWrite = new Utf8StringWriter())
+                // A StringWriterWithEncoding set to UTF-8 is used so the XML declaration written by
+                // the serializer states UTF-8 rather than the UTF-16 of a plain StringWriter.
+                using (StringWriter StrWrite = new Zalrolor.TimbraCFDI40.StringWriterWithEncoding(Encoding.UTF8))
                 {
 
                     XmlSerializer xs = new XmlSerializer(t);

@@ -54,6 +54,31 @@ namespace Zalrolor.TimbraCFDI.Tests
             };
         }
 
+        /// <summary>
+        /// Retención 2.0 por intereses a un receptor nacional.
+        /// </summary>
+        public static Retenciones Retencion(string rfcEmisor)
+        {
+            return new Retenciones
+            {
+                FolioInt = "R1",
+                Sello = "c2VsbG8=",
+                NoCertificado = "30001000000500003416",
+                Certificado = "Y2VydA==",
+                FechaExp = new DateTime(2026, 12, 1, 10, 30, 0),
+                LugarExpRetenc = "20000",
+                CveRetenc = "16",
+                Emisor = new RetencionesEmisor { RfcE = rfcEmisor, NomDenRazSocE = "ESCUELA KEMPER URGATE", RegimenFiscalE = "601" },
+                Receptor = new RetencionesReceptor
+                {
+                    NacionalidadR = "Nacional",
+                    Nacional = new RetencionesReceptorNacional { RfcR = RfcReceptor, NomDenRazSocR = "JUAN PEREZ", DomicilioFiscalR = "88965" },
+                },
+                Periodo = new RetencionesPeriodo { MesIni = "01", MesFin = "12", Ejercicio = "2026" },
+                Totales = new RetencionesTotales { MontoTotOperacion = 1000m, MontoTotGrav = 1000m, MontoTotExent = 0m, MontoTotRet = 100m },
+            };
+        }
+
         private static ComprobanteConceptoImpuestosTraslado Traslado(decimal baseImpuesto)
         {
             return new ComprobanteConceptoImpuestosTraslado

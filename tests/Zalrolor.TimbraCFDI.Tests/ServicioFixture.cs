@@ -7,6 +7,10 @@ using TimbradoStub;
 using Xunit;
 using Zalrolor.TimbraCFDI40;
 
+// En Mono las primeras lecturas del archivo de configuración no resisten dos hilos a la vez: las
+// clases de pruebas, que crean Conectores y leen la configuración, corren una tras otra.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Zalrolor.TimbraCFDI.Tests
 {
     /// <summary>

@@ -204,10 +204,8 @@ namespace Zalrolor.TimbraCFDI
         {
             get
             {
-                // bool.Parse throws FormatException on an empty string or on the error text from
-                // ObtenValorDeRespuestaXML, so this getter can throw where the string properties
-                // never do.
-                return bool.Parse(ObtenValorDeRespuestaXML("EsCancelable"));
+                // An empty string or the error text from ObtenValorDeRespuestaXML reads as false.
+                return bool.TryParse(ObtenValorDeRespuestaXML("EsCancelable"), out bool esCancelable) && esCancelable;
             }
         }
 
@@ -301,21 +299,20 @@ namespace Zalrolor.TimbraCFDI
                     XDocument xmlDoc = XDocument.Parse(_xml);
                     // Path is ResultadoServicioConsultaEstatusSat/RespuestaSat/elNodo, all in the
                     // service namespace.
-                    XElement valor = xmlDoc.Element(nameSpace + "ResultadoServicioConsultaEstatusSat").Element(nameSpace + "RespuestaSat").Element(nameSpace + elNodo);
-                    return valor.Value;
+                    XElement valor = xmlDoc.Element(nameSpace + "ResultadoServicioConsultaEstatusSat")?.Element(nameSpace + "RespuestaSat")?.Element(nameSpace + elNodo);
+                    return valor?.Value ?? string.Empty;
                 }
                 catch (Exception ex)
                 {
-                    // Failures come back as a value prefixed "Error de lectura xml SAT: " rather
-                    // than an exception, so callers must check for that prefix to tell it from a
-                    // real value.
+                    // XML that cannot be parsed comes back as a value prefixed "Error de lectura xml
+                    // SAT: " rather than an exception; a missing node comes back empty.
                     return "Error de lectura xml SAT: " + ex.Message;
                 }
             }
             else
             {
-                // Empty XML yields an empty string, unlike a parse failure, which yields the error
-                // text.
+                // Empty XML yields an empty string, like a missing node, unlike a parse failure,
+                // which yields the error text.
                 return string.Empty;
             }
         }

@@ -202,9 +202,8 @@ namespace Zalrolor.TimbraCFDI
         {
             get
             {
-                // Throws FormatException when the node is missing or empty, because the lookup
-                // then returns a non-boolean string.
-                return bool.Parse(ObtenValorDeRespuestaXML("EsCancelable"));
+                // A missing or empty node, or unreadable XML, reads as false.
+                return bool.TryParse(ObtenValorDeRespuestaXML("EsCancelable"), out bool esCancelable) && esCancelable;
             }
         }
 
@@ -297,18 +296,19 @@ namespace Zalrolor.TimbraCFDI
                 {
                     XNamespace nameSpace = "http://www.zalrolor.com.mx";
                     XDocument xmlDoc = XDocument.Parse(_xml);
-                    XElement valor = xmlDoc.Element(nameSpace + "ResultadoServicioConsultaEstatusSat").Element(nameSpace + "RespuestaSat").Element(nameSpace + elNodo);
-                    return valor.Value;
+                    XElement valor = xmlDoc.Element(nameSpace + "ResultadoServicioConsultaEstatusSat")?.Element(nameSpace + "RespuestaSat")?.Element(nameSpace + elNodo);
+                    return valor?.Value ?? string.Empty;
                 }
                 catch (Exception ex)
                 {
-                    // Read errors are returned as prefixed text instead of thrown.
+                    // Parse errors are returned as prefixed text instead of thrown; a missing node
+                    // is returned empty.
                     return "Error de lectura xml SAT: " + ex.Message;
                 }
             }
             else
             {
-                // Empty string only when no XML was returned at all.
+                // Empty string when no XML was returned at all.
                 return string.Empty;
             }
         }

@@ -127,9 +127,8 @@ namespace Zalrolor.TimbraCFDI
         {
             get
             {
-                // On empty XML or any parse error this returns a one-element array holding "", not
-                // an empty array, so Length is 1 even with no requests. A parsed response with no
-                // guid nodes does return an empty array.
+                // Empty XML, any parse error and a parsed response with no guid nodes all return
+                // an empty array.
                 if (!string.IsNullOrEmpty(_xml))
                 {
                     try
@@ -148,12 +147,12 @@ namespace Zalrolor.TimbraCFDI
                     }
                     catch (System.Exception)
                     {
-                        return new string[] { "" };
+                        return new string[0];
                     }
                 }
                 else
                 {
-                    return new string[] { "" };
+                    return new string[0];
                 }
             }
         }

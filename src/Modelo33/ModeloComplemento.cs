@@ -5,7 +5,8 @@ using Zalrolor.TimbraCFDI33;
 namespace Zalrolor.TimbraCFDI.Modelo33
 {
     /// <summary>
-    /// Exposes the complement's raw XML elements. The array is returned as held, not copied.
+    /// Exposes the complement's raw XML elements. The array is returned as held, not copied; a document
+    /// without a complement node has none.
     /// </summary>
     internal class ModeloComplemento : IModeloComplemento
     {
@@ -16,6 +17,6 @@ namespace Zalrolor.TimbraCFDI.Modelo33
             _complemento = complemento;
         }
 
-        public XmlElement[] Any => _complemento.Any;
+        public XmlElement[] Any => _complemento == null ? new XmlElement[0] : _complemento.Any;
     }
 }

@@ -5,7 +5,7 @@ using Zalrolor.TimbraCFDI40;
 namespace Zalrolor.TimbraCFDI.Modelo40
 {
     /// <summary>
-    /// Exposes the raw complement elements; a null complement node throws on access.
+    /// Exposes the raw complement elements; a document without a complement node has none.
     /// </summary>
     internal class ModeloComplemento : IModeloComplemento
     {
@@ -16,6 +16,6 @@ namespace Zalrolor.TimbraCFDI.Modelo40
             _complemento = complemento;
         }
 
-        public XmlElement[] Any => _complemento.Any;
+        public XmlElement[] Any => _complemento == null ? new XmlElement[0] : _complemento.Any;
     }
 }

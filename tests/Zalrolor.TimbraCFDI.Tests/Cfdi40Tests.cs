@@ -62,6 +62,7 @@ namespace Zalrolor.TimbraCFDI.Tests
             Assert.True(conceptos[1].ContieneInformacionAduanera && conceptos[1].ContieneNodoCuentaPredial && conceptos[1].ContieneParte);
             Assert.True(conceptos[1].ContieneNodoACuentaDeTerceros && conceptos[1].ContieneNodosHijos);
             Assert.Empty(conceptos[1].Traslados);
+            Assert.Empty(modelo.Complementos.Any);
         }
     }
 }

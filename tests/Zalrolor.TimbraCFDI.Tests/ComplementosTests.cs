@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using TimbradoZalrolor2.Serializacion.Cfdi33.Interfaces;
 using Xunit;
 using Zalrolor.TimbraCFDI.Complementos.ValesDespensa;
 using Zalrolor.TimbraCFDI.Complementos.VehiculosUsados10;
@@ -58,6 +59,8 @@ namespace Zalrolor.TimbraCFDI.Tests
             Assert.Equal("JUAN PEREZ", (string)raices[1].Descendants((XNamespace)"http://www.sat.gob.mx/valesdedespensa" + "Concepto").Single().Attribute("nombre"));
             Assert.Equal("12", (string)raices[2].Descendants().Single().Attribute("numero"));
             Assert.Equal("SI", (string)raices[3].Attribute("SistemaFinanc"));
+            Assert.All(new IXmlSerializerNamespaces[] { venta, vales, usado },
+                c => Assert.StartsWith(c.Namespaces.ToArray().Single().Namespace + " http://", c.XsiSchemaLocation));
 
             Comprobante comprobante = Muestras.Comprobante();
             comprobante.Complemento = new ComprobanteComplemento

@@ -26,6 +26,7 @@ namespace Zalrolor.TimbraCFDI.Tests
             Assert.Equal("602", desconocido.CodigoEstatusSat);
             Assert.Equal("No Encontrado", desconocido.EstadoComprobante);
             Assert.False(desconocido.EsCancelable);
+            Assert.False(new Conector(false).ConsultaEstatusSAT(uuid).EsCancelable);
         }
 
         [Fact]
@@ -43,6 +44,7 @@ namespace Zalrolor.TimbraCFDI.Tests
             Assert.Equal("200", externo.CodigoEstatusSat);
             Assert.Equal("No Encontrado", otroTotal.EstadoComprobante);
             Assert.Equal("602", otroTotal.CodigoEstatusSat);
+            Assert.False(new Conector(false).ConsultaEstatusSATExterno(uuid, rfc, Muestras.RfcReceptor, 169m).EsCancelable);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using Xunit;
 using Zalrolor.TimbraCFDI40;
 
@@ -117,6 +118,14 @@ namespace Zalrolor.TimbraCFDI.Tests
             Assert.False(sinCredenciales.Exitoso);
             Assert.Equal("100", sinCredenciales.NumeroError);
             Assert.StartsWith("Ocurrió un error al timbrar: ", ajeno.Message);
+        }
+
+        [Fact]
+        public void Conector_DeTresArgumentosInstalaLaValidacionDelCertificado()
+        {
+            new Conector(false, true, false);
+            Assert.NotNull(ServicePointManager.ServerCertificateValidationCallback);
+            ServicePointManager.ServerCertificateValidationCallback = null;
         }
 
         [Fact]

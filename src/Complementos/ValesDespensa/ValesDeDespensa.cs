@@ -130,6 +130,6 @@ namespace Zalrolor.TimbraCFDI.Complementos.ValesDespensa
 
         /// <inheritdoc />
         public string XsiSchemaLocation =>
-            "http://www.sat.gob.mx/sitio_internet/cfd/valesdedespensa/valesdedespensa.xsd";
+            "http://www.sat.gob.mx/valesdedespensa http://www.sat.gob.mx/sitio_internet/cfd/valesdedespensa/valesdedespensa.xsd";
     }
 }

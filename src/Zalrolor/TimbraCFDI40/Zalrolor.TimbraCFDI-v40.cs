@@ -115,27 +115,12 @@ namespace Zalrolor.TimbraCFDI40
             }
         }
         /// <summary>
-        /// This overload always uses the named configuration endpoints. It ignores omitirCertSeg
-        /// and fixedValues, so neither the fixed binding nor the certificate callback is applied
-        /// through it.
+        /// Igual que el constructor anterior con la URL del servicio V2 sin usar: aplica omitirCertSeg
+        /// y fixedValues.
         /// </summary>
         public Conector(bool ambienteProductivo, bool omitirCertSeg, bool fixedValues = false)
+            : this(ambienteProductivo, omitirCertSeg, fixedValues, false)
         {
-            try
-            {
-                if (ambienteProductivo)
-                {
-                    _cliente = new TimbradoSoapClient("Timbrado33SoapProductivo");
-                }
-                else
-                {
-                    _cliente = new TimbradoSoapClient("Timbrado33SoapPruebas");
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("Ocurrió un error al inicializar el servicio: " + ex.Message);
-            }
         }
 
         /// <summary>

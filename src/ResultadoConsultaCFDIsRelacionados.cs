@@ -174,7 +174,7 @@ namespace Zalrolor.TimbraCFDI
             get
             {
                 // Same contract as Padres, reading UUIDsHijo/UUIDHijo instead.
-                List<UUIDHijo> uuidPadres = new List<UUIDHijo>();
+                List<UUIDHijo> uuidHijos = new List<UUIDHijo>();
                 if (!string.IsNullOrEmpty(_xml))
                 {
                     try
@@ -185,23 +185,23 @@ namespace Zalrolor.TimbraCFDI
                         // turns into an empty list.
                         foreach (XElement e in xmlDoc.Element(nameSpace + "CfdisRelacionados").Element(nameSpace + "UUIDsHijo").Elements(nameSpace + "UUIDHijo"))
                         {
-                            UUIDHijo uuidPadre = new UUIDHijo(
+                            UUIDHijo uuidHijo = new UUIDHijo(
                                 e.Element(nameSpace + "RfcEmisor").Value,
                                 e.Element(nameSpace + "RfcReceptor").Value,
                                 e.Element(nameSpace + "UUID").Value
                                 );
-                            uuidPadres.Add(uuidPadre);
+                            uuidHijos.Add(uuidHijo);
                         }
-                        return uuidPadres;
+                        return uuidHijos;
                     }
                     catch (System.Exception)
                     {
-                        return uuidPadres;
+                        return uuidHijos;
                     }
                 }
                 else
                 {
-                    return uuidPadres;
+                    return uuidHijos;
                 }
             }
         }

@@ -135,8 +135,7 @@ namespace Zalrolor.TimbraCFDI
                     var objMensajeAux = json.Deserialize<List<KeyValue>>(_detalle);
                     // A repeated Key makes ToDictionary throw ArgumentException. Each get builds a
                     // new dictionary, so changes to one are not seen by the next read.
-                    Dictionary<string, string> dictDetalle = objMensajeAux.ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
-                    return dictDetalle;
+                    return objMensajeAux.ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
                 }
                 else
                     return null;

@@ -34,8 +34,7 @@ namespace Zalrolor.TimbraCFDI
         }
 
         /// <summary>
-        /// Same logic for the other service reference type; _numeroError is already "0" inside the
-        /// branch, so the reassignment has no effect.
+        /// Same logic for the other service reference type.
         /// </summary>
         public ResultadoConsultaTimbres(wsReference33.ArrayOfAnyType resultados)
         {
@@ -46,7 +45,6 @@ namespace Zalrolor.TimbraCFDI
                 _asignados = int.Parse(resultados[3].ToString());
                 _consumidos = int.Parse(resultados[4].ToString());
                 _disponibles = int.Parse(resultados[5].ToString());
-                _numeroError = "0";
             }
             _descripcion = resultados[2].ToString();
         }

@@ -102,8 +102,7 @@ namespace Zalrolor.TimbraCFDI
             try
             {
                 UTF8Encoding encoding = new UTF8Encoding();
-                string constructedString = encoding.GetString(characters);
-                return (constructedString);
+                return encoding.GetString(characters);
             }
             catch (Exception)
             {

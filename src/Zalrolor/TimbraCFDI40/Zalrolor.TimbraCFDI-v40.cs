@@ -203,13 +203,12 @@ namespace Zalrolor.TimbraCFDI40
                 // together can draw the same suffix, so two sends of the same Serie and Folio can
                 // carry the same identifier.
                 Random r = new Random();
-                string strIN = "";
                 // The internal identifier is built as issuer RFC + Serie + Folio + a random number
                 // from 0 to 9998, since Random.Next excludes its upper bound. A null Serie or
                 // Folio adds nothing to the string. A null Emisor throws, and the catch below
                 // rewraps that error. For example, "XAXX010101000" + "A" + "12345" + "987" gives
                 // 22 characters and is kept whole.
-                strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
+                string strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
                 // The identifier is capped at 25 characters. A long RFC, Serie or Folio therefore
                 // pushes the random suffix past the cut. For example, 13 + 4 + 10 characters plus
                 // "42" is 29, and only the first 25 are kept, so both random digits are dropped.
@@ -255,8 +254,7 @@ namespace Zalrolor.TimbraCFDI40
                 string xCFDI = System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
 
                 Random r = new Random();
-                string strIN = "";
-                strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
+                string strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
                 if (strIN.Length > 25)
                 {
                     strIN = strIN.Substring(0, 25);
@@ -282,16 +280,14 @@ namespace Zalrolor.TimbraCFDI40
         {
             try
             {
-                Comprobante cfdi = new Comprobante();
                 // The XML is deserialized only to read Emisor, Serie and Folio for the identifier.
                 // The string actually sent is the caller's original text, re-encoded as UTF-8.
                 // Whitespace, attribute order and prefixes therefore reach the service unchanged.
                 // XML that does not deserialize into Comprobante fails before anything is sent.
-                cfdi = XMLUtilerias.DeserializaObjeto<Comprobante>(strCfdi);
+                Comprobante cfdi = XMLUtilerias.DeserializaObjeto<Comprobante>(strCfdi);
 
                 Random r = new Random();
-                string strIN = "";
-                strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
+                string strIN = cfdi.Emisor.Rfc + cfdi.Serie + cfdi.Folio + r.Next(0, 9999).ToString();
                 if (strIN.Length > 25)
                 {
                     strIN = strIN.Substring(0, 25);
@@ -346,11 +342,10 @@ namespace Zalrolor.TimbraCFDI40
                 // uses the fixed xsi/cfdi pair built in the methods above.
                 string xRet = XMLUtilerias.SerializaObjeto(ret, typeof(Retenciones), ret.Namespaces);
                 Random r = new Random();
-                string strIN = "";
                 // Retenciones use RfcE plus FolioInt for the identifier. A null FolioInt is
                 // replaced explicitly with an empty string before the random suffix is appended.
                 // The same 25-character cap then applies.
-                strIN = ret.Emisor.RfcE + (ret.FolioInt != null ? ret.FolioInt : "") + r.Next(0, 9999).ToString();
+                string strIN = ret.Emisor.RfcE + (ret.FolioInt != null ? ret.FolioInt : "") + r.Next(0, 9999).ToString();
 
                 if (strIN.Length > 25)
                 {
